@@ -816,7 +816,7 @@ public class MainMenu : MonoBehaviour
 		tvekran.SetActive(true);
 		mainmenu = false;
 		yield return new WaitForSeconds(1.3f);
-		car1 = true;
+		jobmenu = true;
 		tvekran.SetActive(false);
 	}
 

@@ -117,13 +117,16 @@ public class MenuTests
 		Click("Buttonfree");
 		Assert.True(On("tvekran") && On("cam3"));
 		host.Wait(1.3);
+		Click("car1t");
 		Assert.Equal(new[] { "policetx", "racetx", "backw" }, Buttons());
 		Click("backw");
 		Assert.Equal(mainMenu, Buttons());
 		Click("Buttonfree");
 		host.Wait(1.3);
+		Click("car1t");
 		Click("policetx");
 		Assert.True(On("sim"));
+		Assert.False(On("race") || On("arcade") || On("drift"));
 		host.Wait(1.5);
 		Assert.Equal("free1", Application.levelToLoad);
 		Assert.True(GUI.overlayAlpha > 0.8f);
@@ -131,9 +134,35 @@ public class MenuTests
 		host.Wait(8);
 		Click("Buttonfree");
 		host.Wait(1.3);
+		Click("car1t");
 		Click("racetx");
 		host.Wait(1.5);
 		Assert.Equal("free2", Application.levelToLoad);
+	}
+
+	[Fact]
+	public void Job_menu_opens_after_free_drive_and_car_2_loads_free3()
+	{
+		host.Wait(8);
+		Click("Buttonfree");
+		host.Wait(1.2);
+		Assert.Empty(host.buttons);
+		host.Wait(0.1);
+		Assert.Equal(new[] { "car1t", "car2t", "Back" }, Buttons());
+		Click("Back");
+		Assert.Equal(mainMenu, Buttons());
+		Assert.True(On("cam2") && On("ustbanner") && On("scrtx"));
+		Assert.False(On("cam3"));
+		Click("Buttonfree");
+		host.Wait(1.3);
+		Click("car2t");
+		Assert.True(On("sim"));
+		Assert.False(On("race") || On("arcade") || On("drift"));
+		host.Wait(1.45);
+		Assert.Null(Application.levelToLoad);
+		host.Wait(0.05);
+		Assert.Equal("free3", Application.levelToLoad);
+		Assert.True(GUI.overlayAlpha > 0.8f);
 	}
 
 	[Fact]
