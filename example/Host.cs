@@ -26,7 +26,6 @@ public class Host
 	{
 		PlayerPrefs.Load(prefsFile);
 		AudioSource.played.Clear();
-		GUI.BeginEvent(null);
 		Application.levelToLoad = null;
 		Application.quitCalled = false;
 		Time.time = 0;
