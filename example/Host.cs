@@ -14,10 +14,13 @@ public class Host
 	public readonly MainMenu menu = new MainMenu();
 
 	/// <summary>
-	/// The scene's GameObjects by name, and their state at the last report.
+	/// The scene's GameObjects by name.
 	/// </summary>
 	public readonly Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
 
+	/// <summary>
+	/// Each GameObject's state at the last report.
+	/// </summary>
 	private readonly Dictionary<string, bool> shown = new Dictionary<string, bool>();
 
 	private readonly Dictionary<Material, string> shownMaterials = new Dictionary<Material, string>();
