@@ -1100,7 +1100,7 @@ public class MainMenu : MonoBehaviour
 				PlayerPrefs.SetInt("yesil", 1);
 				PlayerPrefs.SetInt("kirmizi", 0);
 				PlayerPrefs.SetInt("sari", 0);
-				Player.color = new Color(0.25f, 0.9f, 0.1f, 0f);
+				Player.color = new Color(0.25f, 0.9f, 0.1f, 1f);
 				Player.SetTexture("_MainTex", cartex2);
 				spray.Play();
 			}
@@ -1112,7 +1112,7 @@ public class MainMenu : MonoBehaviour
 				PlayerPrefs.SetInt("yesil", 0);
 				PlayerPrefs.SetInt("kirmizi", 1);
 				PlayerPrefs.SetInt("sari", 0);
-				Player.color = new Color(0.9f, 0.1f, 0.1f, 0f);
+				Player.color = new Color(0.9f, 0.1f, 0.1f, 1f);
 				Player.SetTexture("_MainTex", cartex2);
 				spray.Play();
 			}
@@ -2005,7 +2005,7 @@ public class MainMenu : MonoBehaviour
 			{
 				click.Play();
 				mainmenu = true;
-				jobmenu = false;
+				car2 = false;
 				cam3.SetActive(false);
 				cam2.SetActive(true);
 				ustbanner.SetActive(true);

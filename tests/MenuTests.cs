@@ -226,6 +226,10 @@ public class MenuTests
 		Assert.Equal(new Color(0f, 0.4f, 1f, 1f), host.menu.Player.color);
 		Assert.Equal("cartex2", host.menu.Player.GetTexture("_MainTex").name);
 		Assert.Equal(1, AudioSource.played["spray"]);
+		Click("yesil");
+		Assert.Equal(new Color(0.25f, 0.9f, 0.1f, 1f), host.menu.Player.color);
+		Click("kirmizi");
+		Assert.Equal(new Color(0.9f, 0.1f, 0.1f, 1f), host.menu.Player.color);
 		Click("renktex");
 		Assert.Equal(0, PlayerPrefs.GetInt("mavi"));
 		Assert.Equal(new Color(1f, 1f, 1f, 1f), host.menu.Player.color);
