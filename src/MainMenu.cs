@@ -975,13 +975,13 @@ public class MainMenu : MonoBehaviour
 			// Button rects scale from half the screen size, which is computed as an integer first.
 			// At 1920×1080: x = 960 × 0.22 = 211.2, y = 540 × 0.2 = 108, and the size is 960 ×
 			// 540.
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.22f, (float)(Screen.height / 2) * 0.2f, (float)(Screen.width / 2) * 1f, (float)(Screen.height / 2) * 1f), car1t, Buttons))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.22f, Screen.height / 2 * 0.2f, Screen.width / 2 * 1f, Screen.height / 2 * 1f), car1t, Buttons))
 			{
 				click.Play();
 				car1 = true;
 				jobmenu = false;
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.8f, (float)(Screen.height / 2) * 0.2f, (float)(Screen.width / 2) * 1f, (float)(Screen.height / 2) * 1f), car2t, Buttons))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.8f, Screen.height / 2 * 0.2f, Screen.width / 2 * 1f, Screen.height / 2 * 1f), car2t, Buttons))
 			{
 				click.Play();
 				fadeOut();
@@ -989,7 +989,7 @@ public class MainMenu : MonoBehaviour
 			}
 			// Rect factors greater than 1 reach into the right or bottom half of the screen. For
 			// example, x = 960 × 0.9 = 864 and y = 540 × 1.35 = 729 at 1920×1080.
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.9f, (float)(Screen.height / 2) * 1.35f, (float)(Screen.width / 2) * 0.25f, (float)(Screen.height / 2) * 0.15f), "Back", Buttonbac))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.9f, Screen.height / 2 * 1.35f, Screen.width / 2 * 0.25f, Screen.height / 2 * 0.15f), "Back", Buttonbac))
 			{
 				click.Play();
 				mainmenu = true;
@@ -1006,34 +1006,34 @@ public class MainMenu : MonoBehaviour
 		{
 			mainmenu = false;
 			wheelbackround.SetActive(true);
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0f, (float)(Screen.height / 2) * 1.56f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), windowcolorm, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0f, Screen.height / 2 * 1.56f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), windowcolorm, Buttonzs))
 			{
 				click.Play();
 				ApLoad12();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.24f, (float)(Screen.height / 2) * 1.56f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), carcolorm, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.24f, Screen.height / 2 * 1.56f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), carcolorm, Buttonzs))
 			{
 				click.Play();
 				ApLoad10();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.48f, (float)(Screen.height / 2) * 1.56f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), wheelm, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.48f, Screen.height / 2 * 1.56f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), wheelm, Buttonzs))
 			{
 				click.Play();
 				StartCoroutine(ApLoad14());
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.72f, (float)(Screen.height / 2) * 1.56f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), spoilerm, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.72f, Screen.height / 2 * 1.56f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), spoilerm, Buttonzs))
 			{
 				click.Play();
 				StartCoroutine(ApLoad13());
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.96f, (float)(Screen.height / 2) * 1.56f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), platem, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.96f, Screen.height / 2 * 1.56f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), platem, Buttonzs))
 			{
 				click.Play();
 				StartCoroutine(ApLoad15());
 			}
 			// A negative x factor puts the button partly off the left edge. At 1920 wide, x = 960
 			// × −0.11 = −105.6, and the visible width is 288 − 105.6 ≈ 182 px.
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * -0.11f, (float)(Screen.height / 2) * 1.15f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.2f), backw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * -0.11f, Screen.height / 2 * 1.15f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.2f), backw, Buttonzs))
 			{
 				// Each back button restores the same main menu state: cam2, the banner and scrtx
 				// on, the parking level off.
@@ -1051,7 +1051,7 @@ public class MainMenu : MonoBehaviour
 		if (options)
 		{
 			mainmenu = false;
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.2f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), beyaz, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.2f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), beyaz, Buttonzs))
 			{
 				// The paint choice is stored as six flag keys with one set to 1. The three texture
 				// buttons below set all six to 0, so a saved texture paint cannot be told apart
@@ -1068,7 +1068,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex2);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.4f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), siyah, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.4f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), siyah, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyaz", 0);
 				PlayerPrefs.SetInt("siyah", 1);
@@ -1080,7 +1080,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex2);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.6f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), mavi, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.6f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), mavi, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyaz", 0);
 				PlayerPrefs.SetInt("siyah", 0);
@@ -1092,7 +1092,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex2);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.8f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), yesil, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.8f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), yesil, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyaz", 0);
 				PlayerPrefs.SetInt("siyah", 0);
@@ -1104,7 +1104,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex2);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), kirmizi, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), kirmizi, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyaz", 0);
 				PlayerPrefs.SetInt("siyah", 0);
@@ -1116,7 +1116,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex2);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.2f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), sari, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.2f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), sari, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyaz", 0);
 				PlayerPrefs.SetInt("siyah", 0);
@@ -1128,7 +1128,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex2);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.4f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), renktex3, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.4f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), renktex3, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyaz", 0);
 				PlayerPrefs.SetInt("siyah", 0);
@@ -1140,7 +1140,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex3);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.6f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), renktex, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.6f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), renktex, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyaz", 0);
 				PlayerPrefs.SetInt("siyah", 0);
@@ -1152,7 +1152,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.8f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), renktex2, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.8f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), renktex2, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyaz", 0);
 				PlayerPrefs.SetInt("siyah", 0);
@@ -1164,7 +1164,7 @@ public class MainMenu : MonoBehaviour
 				Player.SetTexture("_MainTex", cartex1);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * -0.11f, (float)(Screen.height / 2) * 1.15f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.2f), backw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * -0.11f, Screen.height / 2 * 1.15f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.2f), backw, Buttonzs))
 			{
 				click.Play();
 				wheelbackround.SetActive(false);
@@ -1180,7 +1180,7 @@ public class MainMenu : MonoBehaviour
 		if (wheelc)
 		{
 			mainmenu = false;
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0f, (float)(Screen.height / 2) * 1.68f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sayi1, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0f, Screen.height / 2 * 1.68f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sayi1, Buttonzs))
 			{
 				push.Play();
 				// The keys are written before the objects are switched, and all nine are written.
@@ -1232,7 +1232,7 @@ public class MainMenu : MonoBehaviour
 				wheel8[2].SetActive(false);
 				wheel8[3].SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.24f, (float)(Screen.height / 2) * 1.68f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sayi2, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.24f, Screen.height / 2 * 1.68f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sayi2, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("wheel0", 0);
@@ -1281,7 +1281,7 @@ public class MainMenu : MonoBehaviour
 				wheel8[2].SetActive(false);
 				wheel8[3].SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.48f, (float)(Screen.height / 2) * 1.68f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sayi3, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.48f, Screen.height / 2 * 1.68f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sayi3, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("wheel0", 0);
@@ -1330,7 +1330,7 @@ public class MainMenu : MonoBehaviour
 				wheel8[2].SetActive(false);
 				wheel8[3].SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.72f, (float)(Screen.height / 2) * 1.68f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sayi4, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.72f, Screen.height / 2 * 1.68f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sayi4, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("wheel0", 0);
@@ -1379,7 +1379,7 @@ public class MainMenu : MonoBehaviour
 				wheel8[2].SetActive(false);
 				wheel8[3].SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.96f, (float)(Screen.height / 2) * 1.68f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sayi5, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.96f, Screen.height / 2 * 1.68f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sayi5, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("wheel0", 0);
@@ -1428,7 +1428,7 @@ public class MainMenu : MonoBehaviour
 				wheel8[2].SetActive(false);
 				wheel8[3].SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.2f, (float)(Screen.height / 2) * 1.68f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sayi6, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.2f, Screen.height / 2 * 1.68f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sayi6, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("wheel0", 0);
@@ -1477,7 +1477,7 @@ public class MainMenu : MonoBehaviour
 				wheel8[2].SetActive(false);
 				wheel8[3].SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.44f, (float)(Screen.height / 2) * 1.68f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sayi7, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.44f, Screen.height / 2 * 1.68f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sayi7, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("wheel0", 0);
@@ -1526,7 +1526,7 @@ public class MainMenu : MonoBehaviour
 				wheel8[2].SetActive(false);
 				wheel8[3].SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.68f, (float)(Screen.height / 2) * 1.68f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sayi8, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.68f, Screen.height / 2 * 1.68f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sayi8, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("wheel0", 0);
@@ -1577,7 +1577,7 @@ public class MainMenu : MonoBehaviour
 			}
 			// Reset writes wheel0 = 1 rather than clearing all the keys. That way Update keeps
 			// showing the first wheel set instead of leaving the last chosen one in place.
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * -0.11f, (float)(Screen.height / 2) * 1.4f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.2f), resetw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * -0.11f, Screen.height / 2 * 1.4f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.2f), resetw, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("wheel0", 1);
@@ -1626,7 +1626,7 @@ public class MainMenu : MonoBehaviour
 				wheel8[2].SetActive(false);
 				wheel8[3].SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * -0.11f, (float)(Screen.height / 2) * 1.15f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.2f), backw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * -0.11f, Screen.height / 2 * 1.15f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.2f), backw, Buttonzs))
 			{
 				// The wheel screen can be reached through cam4 or cam5, so both are turned off
 				// before cam2 returns.
@@ -1647,7 +1647,7 @@ public class MainMenu : MonoBehaviour
 		if (platea)
 		{
 			mainmenu = false;
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * -0.11f, (float)(Screen.height / 2) * 1.15f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.2f), backw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * -0.11f, Screen.height / 2 * 1.15f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.2f), backw, Buttonzs))
 			{
 				click.Play();
 				mainmenu = true;
@@ -1666,7 +1666,7 @@ public class MainMenu : MonoBehaviour
 		if (spoilera)
 		{
 			mainmenu = false;
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0f, (float)(Screen.height / 2) * 1.642f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sp1, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0f, Screen.height / 2 * 1.642f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sp1, Buttonzs))
 			{
 				push.Play();
 				// Every spoiler key is rewritten so exactly one holds 1. Otherwise Update's
@@ -1688,7 +1688,7 @@ public class MainMenu : MonoBehaviour
 				spoiler7.SetActive(false);
 				spoiler8.SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.24f, (float)(Screen.height / 2) * 1.642f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sp2, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.24f, Screen.height / 2 * 1.642f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sp2, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("spoiler1", 0);
@@ -1708,7 +1708,7 @@ public class MainMenu : MonoBehaviour
 				spoiler7.SetActive(false);
 				spoiler8.SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.48f, (float)(Screen.height / 2) * 1.642f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sp3, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.48f, Screen.height / 2 * 1.642f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sp3, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("spoiler1", 0);
@@ -1728,7 +1728,7 @@ public class MainMenu : MonoBehaviour
 				spoiler7.SetActive(false);
 				spoiler8.SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.72f, (float)(Screen.height / 2) * 1.642f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sp4, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.72f, Screen.height / 2 * 1.642f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sp4, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("spoiler1", 0);
@@ -1748,7 +1748,7 @@ public class MainMenu : MonoBehaviour
 				spoiler7.SetActive(false);
 				spoiler8.SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.96f, (float)(Screen.height / 2) * 1.642f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sp5, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.96f, Screen.height / 2 * 1.642f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sp5, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("spoiler1", 0);
@@ -1768,7 +1768,7 @@ public class MainMenu : MonoBehaviour
 				spoiler7.SetActive(false);
 				spoiler8.SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.2f, (float)(Screen.height / 2) * 1.642f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sp6, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.2f, Screen.height / 2 * 1.642f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sp6, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("spoiler1", 0);
@@ -1788,7 +1788,7 @@ public class MainMenu : MonoBehaviour
 				spoiler7.SetActive(false);
 				spoiler8.SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.44f, (float)(Screen.height / 2) * 1.642f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sp7, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.44f, Screen.height / 2 * 1.642f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sp7, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("spoiler1", 0);
@@ -1808,7 +1808,7 @@ public class MainMenu : MonoBehaviour
 				spoiler7.SetActive(true);
 				spoiler8.SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.68f, (float)(Screen.height / 2) * 1.642f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.5f), sp8, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.68f, Screen.height / 2 * 1.642f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.5f), sp8, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("spoiler1", 0);
@@ -1830,7 +1830,7 @@ public class MainMenu : MonoBehaviour
 			}
 			// This reset clears all spoiler keys to 0, and Update then matches no block. The
 			// spoilers stay hidden only because this button hides them itself.
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * -0.11f, (float)(Screen.height / 2) * 1.4f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.2f), resetw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * -0.11f, Screen.height / 2 * 1.4f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.2f), resetw, Buttonzs))
 			{
 				push.Play();
 				PlayerPrefs.SetInt("spoiler1", 0);
@@ -1850,7 +1850,7 @@ public class MainMenu : MonoBehaviour
 				spoiler7.SetActive(false);
 				spoiler8.SetActive(false);
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * -0.11f, (float)(Screen.height / 2) * 1.15f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.2f), backw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * -0.11f, Screen.height / 2 * 1.15f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.2f), backw, Buttonzs))
 			{
 				click.Play();
 				mainmenu = true;
@@ -1868,7 +1868,7 @@ public class MainMenu : MonoBehaviour
 		if (window)
 		{
 			mainmenu = false;
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.2f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), beyaz, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.2f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), beyaz, Buttonzs))
 			{
 				// The window tint uses its own "...cam" keys, so it never clears the body paint
 				// keys, and the body paint never clears these.
@@ -1883,7 +1883,7 @@ public class MainMenu : MonoBehaviour
 				PlayerCam.color = new Color(0.8f, 0.8f, 0.8f, 0.8f);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.4f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), siyah, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.4f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), siyah, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyazcam", 0);
 				PlayerPrefs.SetInt("siyahcam", 1);
@@ -1894,7 +1894,7 @@ public class MainMenu : MonoBehaviour
 				PlayerCam.color = new Color(0.05f, 0.05f, 0.05f, 0.9f);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.6f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), mavi, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.6f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), mavi, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyazcam", 0);
 				PlayerPrefs.SetInt("siyahcam", 0);
@@ -1905,7 +1905,7 @@ public class MainMenu : MonoBehaviour
 				PlayerCam.color = new Color(0f, 0.4f, 1f, 0.8f);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.8f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), yesil, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.8f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), yesil, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyazcam", 0);
 				PlayerPrefs.SetInt("siyahcam", 0);
@@ -1916,7 +1916,7 @@ public class MainMenu : MonoBehaviour
 				PlayerCam.color = new Color(0.25f, 0.9f, 0.1f, 0.8f);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), kirmizi, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), kirmizi, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyazcam", 0);
 				PlayerPrefs.SetInt("siyahcam", 0);
@@ -1927,7 +1927,7 @@ public class MainMenu : MonoBehaviour
 				PlayerCam.color = new Color(0.9f, 0.1f, 0.1f, 0.8f);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.2f, (float)(Screen.height / 2) * 1.64f, (float)(Screen.width / 2) * 0.1f, (float)(Screen.height / 2) * 0.4f), sari, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.2f, Screen.height / 2 * 1.64f, Screen.width / 2 * 0.1f, Screen.height / 2 * 0.4f), sari, Buttonzs))
 			{
 				PlayerPrefs.SetInt("beyazcam", 0);
 				PlayerPrefs.SetInt("siyahcam", 0);
@@ -1938,7 +1938,7 @@ public class MainMenu : MonoBehaviour
 				PlayerCam.color = new Color(1f, 0.8f, 0f, 0.8f);
 				spray.Play();
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * -0.11f, (float)(Screen.height / 2) * 1.15f, (float)(Screen.width / 2) * 0.3f, (float)(Screen.height / 2) * 0.2f), backw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * -0.11f, Screen.height / 2 * 1.15f, Screen.width / 2 * 0.3f, Screen.height / 2 * 0.2f), backw, Buttonzs))
 			{
 				click.Play();
 				wheelbackround.SetActive(false);
@@ -1954,7 +1954,7 @@ public class MainMenu : MonoBehaviour
 		if (car1)
 		{
 			// car1 reuses the jobmenu rects, so the two car pictures sit in the same places.
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.22f, (float)(Screen.height / 2) * 0.2f, (float)(Screen.width / 2) * 1f, (float)(Screen.height / 2) * 1f), policetx, Buttons))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.22f, Screen.height / 2 * 0.2f, Screen.width / 2 * 1f, Screen.height / 2 * 1f), policetx, Buttons))
 			{
 				click.Play();
 				// Each car choice fades out, sets the mode markers and then loads its own
@@ -1966,7 +1966,7 @@ public class MainMenu : MonoBehaviour
 				drift.SetActive(false);
 				StartCoroutine(ApLoad6());
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.8f, (float)(Screen.height / 2) * 0.2f, (float)(Screen.width / 2) * 1f, (float)(Screen.height / 2) * 1f), racetx, Buttons))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.8f, Screen.height / 2 * 0.2f, Screen.width / 2 * 1f, Screen.height / 2 * 1f), racetx, Buttons))
 			{
 				click.Play();
 				fadeOut();
@@ -1976,7 +1976,7 @@ public class MainMenu : MonoBehaviour
 				drift.SetActive(false);
 				StartCoroutine(ApLoad7());
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.9f, (float)(Screen.height / 2) * 1.32f, (float)(Screen.width / 2) * 0.25f, (float)(Screen.height / 2) * 0.15f), backw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.9f, Screen.height / 2 * 1.32f, Screen.width / 2 * 0.25f, Screen.height / 2 * 0.15f), backw, Buttonzs))
 			{
 				click.Play();
 				mainmenu = true;
@@ -1989,19 +1989,19 @@ public class MainMenu : MonoBehaviour
 		}
 		if (car2)
 		{
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.22f, (float)(Screen.height / 2) * 0.2f, (float)(Screen.width / 2) * 1f, (float)(Screen.height / 2) * 1f), policetx, Buttons))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.22f, Screen.height / 2 * 0.2f, Screen.width / 2 * 1f, Screen.height / 2 * 1f), policetx, Buttons))
 			{
 				click.Play();
 				fadeOut();
 				StartCoroutine(ApLoad6());
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.8f, (float)(Screen.height / 2) * 0.2f, (float)(Screen.width / 2) * 1f, (float)(Screen.height / 2) * 1f), racetx, Buttons))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.8f, Screen.height / 2 * 0.2f, Screen.width / 2 * 1f, Screen.height / 2 * 1f), racetx, Buttons))
 			{
 				click.Play();
 				fadeOut();
 				StartCoroutine(ApLoad7());
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.9f, (float)(Screen.height / 2) * 1.32f, (float)(Screen.width / 2) * 0.25f, (float)(Screen.height / 2) * 0.15f), backw, Buttonzs))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.9f, Screen.height / 2 * 1.32f, Screen.width / 2 * 0.25f, Screen.height / 2 * 0.15f), backw, Buttonzs))
 			{
 				click.Play();
 				mainmenu = true;
@@ -2014,7 +2014,7 @@ public class MainMenu : MonoBehaviour
 		}
 		// The flag is checked first, so the button is neither drawn nor hit-tested while backbt is
 		// false.
-		if (backbt && GUI.Button(new Rect((float)(Screen.width / 2) * 0.9f, (float)(Screen.height / 2) * 1.32f, (float)(Screen.width / 2) * 0.25f, (float)(Screen.height / 2) * 0.15f), backw, Buttonzs))
+		if (backbt && GUI.Button(new Rect(Screen.width / 2 * 0.9f, Screen.height / 2 * 1.32f, Screen.width / 2 * 0.25f, Screen.height / 2 * 0.15f), backw, Buttonzs))
 		{
 			click.Play();
 			mainmenu = true;
@@ -2027,17 +2027,17 @@ public class MainMenu : MonoBehaviour
 		}
 		if (mainmenu)
 		{
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.6f, (float)(Screen.height / 2) * 1.45f, (float)(Screen.width / 2) * 0.4f, (float)(Screen.height / 2) * 0.25f), ".", Buttonpark))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.6f, Screen.height / 2 * 1.45f, Screen.width / 2 * 0.4f, Screen.height / 2 * 0.25f), ".", Buttonpark))
 			{
 				click.Play();
 				StartCoroutine(ApLoad());
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 1.6f, (float)(Screen.height / 2) * 1.7f, (float)(Screen.width / 2) * 0.4f, (float)(Screen.height / 2) * 0.25f), ".", Buttonfree))
+			if (GUI.Button(new Rect(Screen.width / 2 * 1.6f, Screen.height / 2 * 1.7f, Screen.width / 2 * 0.4f, Screen.height / 2 * 0.25f), ".", Buttonfree))
 			{
 				click.Play();
 				StartCoroutine(ApLoad2());
 			}
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.05f, (float)(Screen.height / 2) * 1.35f, (float)(Screen.width / 2) * 0.43f, (float)(Screen.height / 2) * 0.25f), ".", Buttonrace))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.05f, Screen.height / 2 * 1.35f, Screen.width / 2 * 0.43f, Screen.height / 2 * 0.25f), ".", Buttonrace))
 			{
 				// The fade is started before the load coroutine so that the 1.5 s wait covers the
 				// screen fading out.
@@ -2046,13 +2046,13 @@ public class MainMenu : MonoBehaviour
 				click.Play();
 			}
 			// Screen.width / 2 * 0 is 0, so this button starts at the left edge.
-			if (GUI.Button(new Rect((float)(Screen.width / 2 * 0), (float)(Screen.height / 2) * 1.65f, (float)(Screen.width / 2) * 0.31f, (float)(Screen.height / 2) * 0.35f), ".", Buttonmodifie))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0, Screen.height / 2 * 1.65f, Screen.width / 2 * 0.31f, Screen.height / 2 * 0.35f), ".", Buttonmodifie))
 			{
 				click.Play();
 				ApLoad11();
 			}
 			// Drift sets the mode markers right away and loads the "Drift" scene after 1.5 s.
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0.33f, (float)(Screen.height / 2) * 1.66f, (float)(Screen.width / 2) * 0.18f, (float)(Screen.height / 2) * 0.33f), ".", Buttondrift))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0.33f, Screen.height / 2 * 1.66f, Screen.width / 2 * 0.18f, Screen.height / 2 * 0.33f), ".", Buttondrift))
 			{
 				fadeOut();
 				click.Play();
@@ -2064,7 +2064,7 @@ public class MainMenu : MonoBehaviour
 			}
 			// The exit button sits in the top-left corner at 8% × 21% of half the screen. At
 			// 1920×1080 that is about 77 × 113 px.
-			if (GUI.Button(new Rect((float)(Screen.width / 2) * 0f, (float)(Screen.height / 2) * 0f, (float)(Screen.width / 2) * 0.08f, (float)(Screen.height / 2) * 0.21f), ".", Buttonexit))
+			if (GUI.Button(new Rect(Screen.width / 2 * 0f, Screen.height / 2 * 0f, Screen.width / 2 * 0.08f, Screen.height / 2 * 0.21f), ".", Buttonexit))
 			{
 				fadeOut();
 				StartCoroutine(ApLoad4());
@@ -2074,7 +2074,7 @@ public class MainMenu : MonoBehaviour
 		// The fade advances inside OnGUI, which Unity calls more than once per frame (once per GUI
 		// event). The fade therefore runs faster than fadeSpeed alone suggests. At fadeSpeed 0.3,
 		// one step per frame would take 1 / 0.3 ≈ 3.3 s to go from 1 to 0.
-		alpha += (float)fadeDir * fadeSpeed * Time.deltaTime;
+		alpha += fadeDir * fadeSpeed * Time.deltaTime;
 		// The clamp keeps alpha in [0, 1], so after a fade ends, repeated calls leave it at 0 or 1
 		// instead of drifting past the range.
 		alpha = Mathf.Clamp01(alpha);
