@@ -271,7 +271,6 @@ public class MainMenu : MonoBehaviour
 		Application.targetFrameRate = 60;
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator Start()
 	{
 		// Starting at alpha 1 with fadeDir −1 makes the scene open fully covered and then fade in.
@@ -786,7 +785,6 @@ public class MainMenu : MonoBehaviour
 		fadeDir = 1;
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad()
 	{
 		scrtx.SetActive(false);
@@ -806,7 +804,6 @@ public class MainMenu : MonoBehaviour
 		tvekran.SetActive(false);
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad2()
 	{
 		scrtx.SetActive(false);
@@ -820,7 +817,6 @@ public class MainMenu : MonoBehaviour
 		tvekran.SetActive(false);
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad3()
 	{
 		// The 1.5 s wait lets the fade run before the load. Application.LoadLevel replaces the
@@ -829,7 +825,6 @@ public class MainMenu : MonoBehaviour
 		Application.LoadLevel("Drift");
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoadrace()
 	{
 		sim.SetActive(false);
@@ -842,7 +837,6 @@ public class MainMenu : MonoBehaviour
 		Application.LoadLevel("race");
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad4()
 	{
 		// Quitting waits for the fade. Application.Quit has no effect in the editor.
@@ -850,28 +844,24 @@ public class MainMenu : MonoBehaviour
 		Application.Quit();
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad5()
 	{
 		yield return new WaitForSeconds(1.5f);
 		Application.LoadLevel("Menu");
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad6()
 	{
 		yield return new WaitForSeconds(1.5f);
 		Application.LoadLevel("free1");
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad7()
 	{
 		yield return new WaitForSeconds(1.5f);
 		Application.LoadLevel("free2");
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad8()
 	{
 		sim.SetActive(true);
@@ -912,7 +902,6 @@ public class MainMenu : MonoBehaviour
 		mainmenu = false;
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad13()
 	{
 		scrtx.SetActive(false);
@@ -928,7 +917,6 @@ public class MainMenu : MonoBehaviour
 		spoilerspot.SetActive(true);
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad14()
 	{
 		scrtx.SetActive(false);
@@ -945,7 +933,6 @@ public class MainMenu : MonoBehaviour
 		mainmenu = false;
 	}
 
-	[System.Diagnostics.DebuggerHidden]
 	public virtual IEnumerator ApLoad15()
 	{
 		scrtx.SetActive(false);
